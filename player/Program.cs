@@ -1,0 +1,28 @@
+// The start: loads the menu as the app starts, prints the screen, then reads commands from standard
+// input, one a line, until quit or the end of input.
+using System;
+using UnityEngine;
+
+namespace Player
+{
+	public static class Program
+	{
+		public static void Main(string[] args)
+		{
+			Console.OutputEncoding = System.Text.Encoding.UTF8;
+			Session session = new Session();
+			Console.Write(session.Screen());
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				Console.WriteLine("> " + line);
+				bool goOn = session.Run(line);
+				Console.Write(session.Screen());
+				if (!goOn)
+				{
+					break;
+				}
+			}
+		}
+	}
+}
