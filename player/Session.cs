@@ -115,10 +115,14 @@ namespace Player
 		/// <summary>Runs n frames; a scene that loads gets two more, for its Start and its layout.</summary>
 		public void Frames(int n)
 		{
-			for (int i = 0; i < n && !Engine.quitRequested; i++)
+			for (int i = 0; i < n; i++)
 			{
 				int loads = Engine.loads;
 				Engine.Frame(Step);
+				if (Engine.quitRequested)
+				{
+					return;
+				}
 				if (Engine.loads != loads)
 				{
 					n += 2;

@@ -135,11 +135,11 @@ public class GameController : MonoBehaviour {
 		if(typeP==11){//再生回数が複数回の場合
 			gf2 =PlayerPrefs.GetString("eigoListen_CastumX");//周回画面クスタム再生回数
 		}
-		string[] lst2 =gf2.Split ("/"[0]);//timeText2の一つ一つをlstに格納して行く
+		string[] lst2 =gf2.Split (new char[]{'/'},System.StringSplitOptions.RemoveEmptyEntries);//timeText2の一つ一つをlstに格納して行く
 		//再生回数データ配列の数分ループしてセット
 		for(int i=0;i<lst2.Length;i++){
-			// Every part must parse as an integer. An empty or malformed setting throws here.
-			// SEkirikae1 reads at most eight steps.
+			// Empty parts are dropped, so a setting never saved (custom mode chosen first) gives no
+			// steps. Every other part must parse as an integer. SEkirikae1 reads at most eight steps.
 			int nZ =int.Parse (lst2[i]);
 			nZs.Add(nZ);
 		}

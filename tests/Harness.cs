@@ -25,6 +25,20 @@ namespace Tests
 			Engine.Out = events;
 		}
 
+		/// <summary>A saved state that the app finds at launch.</summary>
+		public Harness Pref(string key, object value)
+		{
+			if (value is int)
+			{
+				PlayerPrefs.SetInt(key, (int)value);
+			}
+			else
+			{
+				PlayerPrefs.SetString(key, (string)value);
+			}
+			return this;
+		}
+
 		/// <summary>Starts the app, as a launch does, after the settings that the test gives.</summary>
 		public Harness Launch()
 		{
@@ -39,6 +53,20 @@ namespace Tests
 				player.Run(command);
 			}
 			return player.Screen();
+		}
+
+		/// <summary>The first object of that name that is active in the scene, or null.</summary>
+		public GameObject Find(string name)
+		{
+			return Engine.ActiveObjects().Find(go => go.name == name);
+		}
+
+		/// <summary>The events printed since the last call.</summary>
+		public string Events()
+		{
+			string printed = events.ToString();
+			events.GetStringBuilder().Clear();
+			return printed;
 		}
 
 		public void Dispose()

@@ -67,14 +67,15 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// One frame: Start for each script that has not started, then Update, on the objects that
-		/// are active in the hierarchy; then the deferred Destroy calls that are due, the layout of
-		/// list contents and a pending scene load.
+		/// One frame: the layout of list contents, Start for each script that has not started, then
+		/// Update, on the objects that are active in the hierarchy; then the deferred Destroy calls
+		/// that are due, the layout again and a pending scene load.
 		/// </summary>
 		public static void Frame(float deltaTime)
 		{
 			Time.deltaTime = deltaTime;
 			time += deltaTime;
+			Layout();
 			List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 			foreach (GameObject go in ActiveObjects())
 			{
@@ -108,6 +109,16 @@ namespace UnityEngine
 					Remove(due.Key);
 				}
 			}
+			Layout();
+			if (pendingScene != null)
+			{
+				Load(pendingScene);
+			}
+		}
+
+		/// <summary>Stacks the rows of each list content, before the scripts run and after.</summary>
+		static void Layout()
+		{
 			foreach (GameObject go in ActiveObjects())
 			{
 				VerticalLayoutGroup layout = go.GetComponent<VerticalLayoutGroup>();
@@ -115,10 +126,6 @@ namespace UnityEngine
 				{
 					layout.Layout();
 				}
-			}
-			if (pendingScene != null)
-			{
-				Load(pendingScene);
 			}
 		}
 
