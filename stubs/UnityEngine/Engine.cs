@@ -67,14 +67,16 @@ namespace UnityEngine
 		}
 
 		/// <summary>
-		/// One frame: the layout of list contents, Start for each script that has not started, then
-		/// Update, on the objects that are active in the hierarchy; then the deferred Destroy calls
-		/// that are due, the layout again and a pending scene load.
+		/// One frame: what a click between frames destroyed and the layout of list contents; Start
+		/// for each script that has not started, then Update, on the objects that are active in the
+		/// hierarchy; then the deferred Destroy calls that are due, the layout again and a pending
+		/// scene load.
 		/// </summary>
 		public static void Frame(float deltaTime)
 		{
 			Time.deltaTime = deltaTime;
 			time += deltaTime;
+			Destroys();
 			Layout();
 			List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 			foreach (GameObject go in ActiveObjects())
@@ -101,6 +103,20 @@ namespace UnityEngine
 					Call(mb, 1);
 				}
 			}
+			Destroys();
+			Layout();
+			if (pendingScene != null)
+			{
+				Load(pendingScene);
+			}
+		}
+
+		/// <summary>
+		/// Removes what Destroy asked for once it is due: at the end of the frame, or before the next
+		/// one for a Destroy that a click asked for between frames.
+		/// </summary>
+		static void Destroys()
+		{
 			foreach (KeyValuePair<Object, float> due in destroys.ToArray())
 			{
 				if (due.Value <= time + 0.0001f)
@@ -108,11 +124,6 @@ namespace UnityEngine
 					destroys.Remove(due);
 					Remove(due.Key);
 				}
-			}
-			Layout();
-			if (pendingScene != null)
-			{
-				Load(pendingScene);
 			}
 		}
 
