@@ -16,12 +16,11 @@ namespace Player
 			while ((line = Console.ReadLine()) != null)
 			{
 				Console.WriteLine("> " + line);
-				bool goOn = session.Run(line);
-				Console.Write(session.Screen());
-				if (!goOn)
+				if (!session.Run(line))
 				{
 					break;
 				}
+				Console.Write(session.Screen());
 			}
 		}
 	}
