@@ -349,66 +349,49 @@ namespace Player
 			game.ImageCheckObj.AddComponent<Image>().sprite = new Sprite("Check");
 		}
 
-		/// <summary>The list scene and the search scene share the list, its detail panel and buttons.</summary>
-		static GameObject List(Data data, out RectTransform row, out Text textDai, out GameObject detail, out GameObject detailContent, out Text textDE, out Text textDJ)
+		/// <summary>
+		/// The list scene and the search scene share the list content, its row prefab, the detail
+		/// panel and the Back and KaisetsuOFF buttons; both list scripts name their fields alike.
+		/// </summary>
+		static T List<T>(Data data, out GameObject canvas, out GameObject detail) where T : MonoBehaviour, new()
 		{
-			GameObject canvas = Obj("Canvas", null, 0f, 0f);
-			textDai = Label("TextDai", canvas, 0f, 900f, "");
-			GameObject content = ListContent(canvas, out row);
+			canvas = Obj("Canvas", null, 0f, 0f);
+			Text textDai = Label("TextDai", canvas, 0f, 900f, "");
+			RectTransform row;
+			T list = ListContent(canvas, out row).AddComponent<T>();
+			GameObject detailContent;
 			detail = DetailPanel(canvas, data, out detailContent);
-			textDE = Label("TextDE", detail, 0f, 800f, "");
-			textDJ = Label("TextDJ", detail, 0f, 740f, "");
-			return content;
+			SetField(list, "PanelNodePfb", row);
+			SetField(list, "ElistObj", data.elist);
+			SetField(list, "JlistObj", data.jlist);
+			SetField(list, "SElistObj", data.selist);
+			SetField(list, "BtnSEPfb", ClickSound());
+			SetField(list, "PanelDetailObj", detail);
+			SetField(list, "DetailContentObj", detailContent);
+			SetField(list, "TextDE", Label("TextDE", detail, 0f, 800f, ""));
+			SetField(list, "TextDJ", Label("TextDJ", detail, 0f, 740f, ""));
+			SetField(list, "textDai", textDai);
+			Btn("Back", canvas, -420f, 900f, (UnityAction)Delegate.CreateDelegate(typeof(UnityAction), list, "OnClickBack"));
+			Btn("KaisetsuOFF", detail, 400f, 900f, (UnityAction)Delegate.CreateDelegate(typeof(UnityAction), list, "OnClickKaisetsuOFF"));
+			return list;
 		}
 
 		/// <summary>The phrase list of the chosen block or of My list.</summary>
 		static void Listup()
 		{
 			input = null;
-			Data data = new Data();
-			RectTransform row;
-			Text textDai, textDE, textDJ;
-			GameObject detail, detailContent;
-			GameObject content = List(data, out row, out textDai, out detail, out detailContent, out textDE, out textDJ);
-			ScrollController list = content.AddComponent<ScrollController>();
-			list.PanelNodePfb = row;
-			list.ElistObj = data.elist;
-			list.JlistObj = data.jlist;
-			list.SElistObj = data.selist;
-			list.BtnSEPfb = ClickSound();
-			list.PanelDetailObj = detail;
-			list.DetailContentObj = detailContent;
-			list.TextDE = textDE;
-			list.TextDJ = textDJ;
-			list.textDai = textDai;
-			GameObject canvas = textDai.transform.parent.gameObject;
-			Btn("Back", canvas, -420f, 900f, list.OnClickBack);
-			Btn("KaisetsuOFF", detail, 400f, 900f, list.OnClickKaisetsuOFF);
+			GameObject canvas, detail;
+			List<ScrollController>(new Data(), out canvas, out detail);
 		}
 
 		/// <summary>The search and its result list.</summary>
 		static void Listsearch()
 		{
 			Data data = new Data();
-			RectTransform row;
-			Text textDai, textDE, textDJ;
-			GameObject detail, detailContent;
-			GameObject content = List(data, out row, out textDai, out detail, out detailContent, out textDE, out textDJ);
-			GameObject canvas = textDai.transform.parent.gameObject;
-			ScrollController_S list = content.AddComponent<ScrollController_S>();
-			list.PanelNodePfb = row;
-			list.ElistObj = data.elist;
-			list.JlistObj = data.jlist;
-			list.SElistObj = data.selist;
-			list.BtnSEPfb = ClickSound();
-			list.PanelDetailObj = detail;
-			list.DetailContentObj = detailContent;
-			list.TextDE = textDE;
-			list.TextDJ = textDJ;
-			list.textDai = textDai;
-			Btn("Back", canvas, -420f, 900f, list.OnClickBack);
+			GameObject canvas, detail;
+			ScrollController_S list = List<ScrollController_S>(data, out canvas, out detail);
+			GameObject content = list.gameObject;
 			Btn("AgainSearch", canvas, 420f, 900f, list.OnClickAgainSearch);
-			Btn("KaisetsuOFF", detail, 400f, 900f, list.OnClickKaisetsuOFF);
 
 			SearchController search = Obj("SearchController", null, 0f, 0f).AddComponent<SearchController>();
 			search.ElistObj = data.elist;
