@@ -1,7 +1,6 @@
 // The start: loads the menu as the app starts, prints the screen, then reads commands from standard
 // input, one a line, until quit or the end of input.
 using System;
-using UnityEngine;
 
 namespace Player
 {

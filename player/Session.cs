@@ -100,16 +100,10 @@ namespace Player
 			Frames(1);
 		}
 
-		static GameObject Find(string name)
+		/// <summary>The first object of that name that is active in the scene, or null.</summary>
+		public static GameObject Find(string name)
 		{
-			foreach (GameObject go in Engine.ActiveObjects())
-			{
-				if (go.name == name)
-				{
-					return go;
-				}
-			}
-			return null;
+			return Engine.ActiveObjects().Find(go => go.name == name);
 		}
 
 		/// <summary>Runs n frames; a scene that loads gets two more, for its Start and its layout.</summary>

@@ -55,12 +55,6 @@ namespace Tests
 			return player.Screen();
 		}
 
-		/// <summary>The first object of that name that is active in the scene, or null.</summary>
-		public GameObject Find(string name)
-		{
-			return Engine.ActiveObjects().Find(go => go.name == name);
-		}
-
 		/// <summary>The events printed since the last call.</summary>
 		public string Events()
 		{

@@ -1,4 +1,5 @@
 using System.Linq;
+using Player;
 using UnityEngine;
 using Xunit;
 
@@ -16,7 +17,7 @@ namespace Tests
 				Assert.Contains("Text TextN: 1.\nText TextE: Where is the nearest place I can change money?\nText TextJ: 両替できる一番近い場所はどこですか？", screen);
 				Assert.Contains("Image PanelNode(Clone): tint 1,1,0.777\nText TextN: 2.", screen);
 				Assert.DoesNotContain("Text TextN: 9.", screen);
-				Assert.Equal(20, h.Find("ListContent").transform.Cast<Transform>().Count());
+				Assert.Equal(20, Session.Find("ListContent").transform.Cast<Transform>().Count());
 				screen = h.Run("scroll ListContent 1600");
 				Assert.DoesNotContain("Text TextN: 1.", screen);
 				Assert.Contains("Text TextN: 9.", screen);
@@ -82,7 +83,7 @@ namespace Tests
 				Assert.Contains("Text TextE: I have a headache.", screen);
 				Assert.Contains("Text TextE: Do you have medicine for a headache?", screen);
 				Assert.DoesNotContain("WiFi", screen);
-				Assert.Equal(2, h.Find("ListContent").transform.Cast<Transform>().Count());
+				Assert.Equal(2, Session.Find("ListContent").transform.Cast<Transform>().Count());
 				Assert.Contains("Text TextNum: ヒット数: 7", h.Run("click AgainSearch", "type wifi", "click Go"));
 				Assert.DoesNotContain("ImageSetsumei", h.Run("click AgainSearch", "click ImageOff"));
 				h.Run("click Back");

@@ -1,3 +1,4 @@
+using Player;
 using UnityEngine;
 using Xunit;
 
@@ -67,9 +68,9 @@ namespace Tests
 				Assert.Contains("Text TextOnOff: プッシュ音 ON", h.Run("click Settei"));
 				Assert.Contains("[play BtnSE]", h.Events());
 				h.Run("wait 5.8");
-				Assert.NotNull(h.Find("BtnSEPfb(Clone)"));
+				Assert.NotNull(Session.Find("BtnSEPfb(Clone)"));
 				h.Run("wait 0.3");
-				Assert.Null(h.Find("BtnSEPfb(Clone)"));
+				Assert.Null(Session.Find("BtnSEPfb(Clone)"));
 				Assert.Contains("Text TextOnOff: プッシュ音 OFF", h.Run("click SEOnOff"));
 				Assert.Equal(1, PlayerPrefs.GetInt("eigoListen_PushSE"));
 				h.Events();
@@ -154,10 +155,10 @@ namespace Tests
 		{
 			using (Harness h = new Harness().Launch())
 			{
-				Assert.Null(h.Find("E1"));
+				Assert.Null(Session.Find("E1"));
 				h.Run("scroll PanelContentObj 1700");
-				Assert.Null(h.Find("A1"));
-				Assert.NotNull(h.Find("E1"));
+				Assert.Null(Session.Find("A1"));
+				Assert.NotNull(Session.Find("E1"));
 			}
 		}
 

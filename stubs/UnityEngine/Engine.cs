@@ -41,7 +41,6 @@ namespace UnityEngine
 			{
 				Remove(root);
 			}
-			roots.Clear();
 			destroys.Clear();
 			started.Clear();
 			pendingScene = null;
