@@ -213,7 +213,8 @@ public class GameController : MonoBehaviour {
 		ImageGraf.GetComponent<Image>().fillAmount=nzz/Total;
 
 		//完了済かチェック
-		if(kanryouNum==0 && num >=(Qtotal-1)){//初めて完了したブロックだった場合
+		// In favourites mode num is a block index here, so the list position numZ is compared.
+		if(kanryouNum==0 && (OkiMode==1 ? numZ : num) >=(Qtotal-1)){//初めて完了したブロックだった場合
 			string k = "eigoListen_kanryouNum_"+typeQ;
 			int kanryouCount=PlayerPrefs.GetInt(k);
 			kanryouCount++;

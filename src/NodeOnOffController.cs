@@ -48,15 +48,15 @@ public class NodeOnOffController : MonoBehaviour {
         if(nowON == 1 && posCheck == 0) {
             foreach (Transform child in transform){
                 child.gameObject.SetActive(true);
-                gameObject.GetComponent<Image>().enabled = true;
             }
+            gameObject.GetComponent<Image>().enabled = true;
             nowON = 0;
         }
         if(nowON == 0 && posCheck == 1) {
             foreach (Transform child in transform) {
                 child.gameObject.SetActive(false);
-                gameObject.GetComponent<Image>().enabled = false;
             }
+            gameObject.GetComponent<Image>().enabled = false;
             nowON = 1;
         }
     }

@@ -162,6 +162,7 @@ namespace Tests
 				Assert.Contains("Text TextDai: 2/3", screen);
 				Assert.Contains("Text TextJ: これは私のパスポートです。", screen);
 				Assert.Contains("[play SEonseiJ_A1_3]", h.Events());
+				Assert.Equal(0, PlayerPrefs.GetInt("eigoListen_kanryouNum_A1"));
 				screen = h.Run("click Skip", "wait 1");
 				Assert.Contains("Text TextDai: 3/3", screen);
 				Assert.Contains("Text TextE: I think I have food poisoning.", screen);
