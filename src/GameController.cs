@@ -58,7 +58,7 @@ public class GameController : MonoBehaviour {
 	private float endtime;//英語の再生より何秒後に次をいくかの時間
 
 	private int playON; //再生中判定用
-	private GameObject qqq;//オーディオソースのオーディオ再生用
+	private GameObject playingSEobj;//オーディオソースのオーディオ再生用
 	public GameObject ButtonSkipObj;//スキップボタンの用オブジェクト
 	public GameObject ButtonBeforeObj;//前に戻るボタンオブジェクト
 	private float nz;//num をfloat型変換させるやつ
@@ -234,19 +234,19 @@ public class GameController : MonoBehaviour {
 		}else if(e==3){//男
 			SEsyu=1;
 			SetSElist();
-			// Each play spawns a new instance. qqq keeps only the latest, and Destroy(qqq) stops
-			// it.
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			// Each play spawns a new instance. playingSEobj keeps only the latest, and
+			// Destroy(playingSEobj) stops it.
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 			endtime=nowSEobj.GetComponent<AudioSource>().clip.length;//音声ファイルの時間取得
 		}else if(e==4){//女
 			SEsyu=2;
 			SetSElist();
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 			endtime=nowSEobj.GetComponent<AudioSource>().clip.length;//音声ファイルの時間取得
 		}else if(e==5){//ボイス
 			SEsyu=3;
 			SetSElist();
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 			endtime=nowSEobj.GetComponent<AudioSource>().clip.length;//音声ファイルの時間取得
 		}
 	}
@@ -480,7 +480,7 @@ public class GameController : MonoBehaviour {
 		// Setting patern 10 with playON 0 makes the next Update advance to the following phrase.
 		playON=0;
 		patern=10;
-		Destroy(qqq);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
+		Destroy(playingSEobj);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
 	}
 	//ひとつ前に戻るボタンを押した時、一個前に戻る
 	public void OnClickBefore(){
@@ -490,7 +490,7 @@ public class GameController : MonoBehaviour {
 			num -=2;//戻る分引く
 			playON=0;
 			patern=10;
-			Destroy(qqq);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
+			Destroy(playingSEobj);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
 			return;
 		}
 		if(OkiMode ==1 && numZ>0 ){
@@ -499,7 +499,7 @@ public class GameController : MonoBehaviour {
 			numZ -=2;//戻る分引く
 			playON=0;
 			patern=10;
-			Destroy(qqq);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
+			Destroy(playingSEobj);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
 			return;
 		}
 	}
@@ -509,7 +509,7 @@ public class GameController : MonoBehaviour {
 		patern=0;
 		timer=0f;
 		playON =0;
-		Destroy(qqq);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
+		Destroy(playingSEobj);//SE　止(ほんとは順に再生しなきゃいけないんだけど、次に行ったら２回目以降は自動で再生ストップするのでこうしてるだけ)
 		if(OkiMode==1){//お気に入りモードの場合
 			num=numZ;//もしランダムモードだったら戻すために保持必要
 		}
@@ -1068,42 +1068,42 @@ public class GameController : MonoBehaviour {
 			//写真変え
 			PhotoSet();
 			//SE　止
-			Destroy(qqq);
+			Destroy(playingSEobj);
 		}
 	}
 
 	//英語ジョン再生ボタンを押された時再生する。オブジェクト作成と破棄
 	public void OnClickJon(){
-		// Manual audio buttons only work in mode 0. In timed modes the pattern owns qqq.
+		// Manual audio buttons only work in mode 0. In timed modes the pattern owns playingSEobj.
 		if(typeP==0){//通常の場合のみ
 			//SE　止
-			Destroy(qqq);
+			Destroy(playingSEobj);
 			SEsyu=1;
 			//英語リスト取得だけ行っている
 			SetSElist();
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 		}
 	}
 	//英語エド再生ボタンを押された時再生する。オブジェクト作成と破棄
 	public void OnClickEon(){
 		if(typeP==0){//通常の場合のみ
 			//SE　止
-			Destroy(qqq);
+			Destroy(playingSEobj);
 			SEsyu=2;
 			//英語リスト取得だけ行っている
 			SetSElist();
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 		}
 	}
 	//英語ボイス再生ボタンを押された時再生する。オブジェクト作成と破棄
 	public void OnClickEBon(){
 		if(typeP==0){//通常の場合のみ
 			//SE　止
-			Destroy(qqq);
+			Destroy(playingSEobj);
 			SEsyu=3;
 			//英語リスト取得だけ行っている
 			SetSElist();
-			qqq = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
+			playingSEobj = Instantiate (nowSEobj, transform.position, transform.rotation) as GameObject;
 		}
 	}
 

@@ -41,7 +41,7 @@ public class ScrollController : MonoBehaviour
 	/// <summary>
 	/// The audio object now playing, kept so the next play can destroy it.
 	/// </summary>
-	GameObject qqq = null;
+	GameObject playingSEobj = null;
 
 	/// <summary>
 	/// Favourite entries as "category/index", e.g. "B2/3". They are loaded only once in Start, so
@@ -252,10 +252,10 @@ public class ScrollController : MonoBehaviour
 		}
 
 		// Removes the previous audio object so clips do not overlap.
-		Destroy(qqq);//待機時間中に選択が行われたら今流れている音声の再生を止める
+		Destroy(playingSEobj);//待機時間中に選択が行われたら今流れている音声の再生を止める
 		SEsyu = 2;
 		SetSElist();
-		qqq = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;//Instantiateを変数に格納すれば再生時間が取れる
+		playingSEobj = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;//Instantiateを変数に格納すれば再生時間が取れる
 	}
 
 	//ボタンを押すと音声再生
@@ -269,10 +269,10 @@ public class ScrollController : MonoBehaviour
 			OkiHenkan();
 		}
 
-		Destroy(qqq);//待機時間中に選択が行われたら今流れている音声の再生を止める
+		Destroy(playingSEobj);//待機時間中に選択が行われたら今流れている音声の再生を止める
 		SEsyu = 1;
 		SetSElist();
-		qqq = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;//Instantiateを変数に格納すれば再生時間が取れる
+		playingSEobj = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;//Instantiateを変数に格納すれば再生時間が取れる
 	}
 
 

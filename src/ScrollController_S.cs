@@ -16,7 +16,7 @@ public class ScrollController_S : MonoBehaviour {
 	int SEsyu;
 	public Text textDai;
 	public GameObject BtnSEPfb;
-	GameObject qqq;
+	GameObject playingSEobj;
 	int OkiMode;
 	public GameObject DetailContentObj;//DetailScrollController
 	public GameObject PanelDetailObj;
@@ -196,11 +196,11 @@ public class ScrollController_S : MonoBehaviour {
 		}
 		
 		//SEのオブジェクトを削除
-		Destroy(qqq);
+		Destroy(playingSEobj);
 		// SEsyu 2 picks the SEonseiE arrays and 1 picks SEonseiJ in SetSElist.
 		SEsyu = 2;
 		SetSElist();
-		qqq = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;
+		playingSEobj = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;
 		
 	}
 	
@@ -210,10 +210,10 @@ public class ScrollController_S : MonoBehaviour {
 			OkiHenkan();
 		}
 		//SEのオブジェクトを削除
-		Destroy(qqq);
+		Destroy(playingSEobj);
 		SEsyu = 1;
 		SetSElist();
-		qqq = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;
+		playingSEobj = Instantiate(nowSEobj, transform.position, transform.rotation) as GameObject;
 		
 	}
 	
