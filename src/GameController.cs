@@ -83,13 +83,11 @@ public class GameController : MonoBehaviour {
 		//最初問題情報セット
 
 		//問題タイプセット
-		string t=PlayerPrefs.GetString("eigoListen_typeQ");
 		// "OKI" selects favourites mode. Any other value is expected to be a letter plus a digit,
 		// because TextDaiSet reads two characters from it.
-		typeQ=t;
+		typeQ=PlayerPrefs.GetString("eigoListen_typeQ");
 		//再生回数セット
-		int gf=PlayerPrefs.GetInt("eigoListen_typeP");
-		typeP=gf;
+		typeP=PlayerPrefs.GetInt("eigoListen_typeP");
 
 		//スタート表示
 		Etext.text="Start";
@@ -128,14 +126,13 @@ public class GameController : MonoBehaviour {
 			}
 		}
 		//追加複数回再生数セット
-		string gf2 =string.Empty;
 		// The pattern string is a '/'-separated list of FreeSet codes. For example, "3/1/4" means
 		// male audio, then English text, then female audio.
-		gf2 =PlayerPrefs.GetString("eigoListen_Castum");//通常画面クスタム再生回数
+		string castum =PlayerPrefs.GetString("eigoListen_Castum");//通常画面クスタム再生回数
 		if(typeP==11){//再生回数が複数回の場合
-			gf2 =PlayerPrefs.GetString("eigoListen_CastumX");//周回画面クスタム再生回数
+			castum =PlayerPrefs.GetString("eigoListen_CastumX");//周回画面クスタム再生回数
 		}
-		string[] lst2 =gf2.Split (new char[]{'/'},System.StringSplitOptions.RemoveEmptyEntries);//timeText2の一つ一つをlstに格納して行く
+		string[] lst2 =castum.Split (new char[]{'/'},System.StringSplitOptions.RemoveEmptyEntries);//timeText2の一つ一つをlstに格納して行く
 		//再生回数データ配列の数分ループしてセット
 		for(int i=0;i<lst2.Length;i++){
 			// Empty parts are dropped, so a setting never saved (custom mode chosen first) gives no
@@ -202,7 +199,6 @@ public class GameController : MonoBehaviour {
 		ImageFadeOut.GetComponent<Image>().color =new Color(0,0,0,1-za);//黒い四角の透明度
 
 		//上メーターのUI計算
-		float Total=Qtotal;//float型にする
 		// The meter eases toward nz+1 at 1.5 units per second instead of jumping. For example,
 		// with Qtotal 20 and nz 4 it settles at 5/20 = 0.25 fill.
 		if(nzz < nz +1.0f ){
@@ -210,7 +206,7 @@ public class GameController : MonoBehaviour {
 		}else{
 			nzz=nz+1.0f;
 		}
-		ImageGraf.GetComponent<Image>().fillAmount=nzz/Total;
+		ImageGraf.GetComponent<Image>().fillAmount=nzz/Qtotal;
 
 		//完了済かチェック
 		// In favourites mode num is a block index here, so the list position numZ is compared.
@@ -270,8 +266,7 @@ public class GameController : MonoBehaviour {
 			PhotoSet();
 			Etext.text="- - - - - - - - - -";//一回目は数字を出さないみたいなので
 			Jtext.text="- - - - - - - - - -";
-			int sss=nZs[0];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[0]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -292,8 +287,7 @@ public class GameController : MonoBehaviour {
 		//2つ目
 		if(playON==0 && patern ==1 && timer >0.3f ){
 			//写真変え 0.1秒くらい遅れさせる（英語は黒から入る様に）
-			int sss=nZs[1];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[1]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -313,8 +307,7 @@ public class GameController : MonoBehaviour {
 
 		//3つ目
 		if(playON==0 && patern ==2 ){
-			int sss=nZs[2];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[2]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -334,8 +327,7 @@ public class GameController : MonoBehaviour {
 
 		//4つ目
 		if(playON==0 && patern ==3 ){
-			int sss=nZs[3];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[3]);//現在の再生回数情報取得
 			//再生開始
 			timer=0f;
 			playON=1;
@@ -354,8 +346,7 @@ public class GameController : MonoBehaviour {
 
 		//5つ目
 		if(playON==0 && patern ==4 ){
-			int sss=nZs[4];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[4]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -375,8 +366,7 @@ public class GameController : MonoBehaviour {
 
 		//6つ目
 		if(playON==0 && patern ==5 ){
-			int sss=nZs[5];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[5]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -396,8 +386,7 @@ public class GameController : MonoBehaviour {
 
 		//7つ目
 		if(playON==0 && patern ==6 ){
-			int sss=nZs[6];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[6]);//現在の再生回数情報取得
 			//再生開始
 			timer=0f;
 			playON=1;
@@ -416,8 +405,7 @@ public class GameController : MonoBehaviour {
 
 		//8つ目
 		if(playON==0 && patern ==7 ){
-			int sss=nZs[7];//現在の再生回数情報取得
-			FreeSet(sss);
+			FreeSet(nZs[7]);//現在の再生回数情報取得
 
 			//再生開始
 			timer=0f;
@@ -1139,27 +1127,26 @@ public class GameController : MonoBehaviour {
 		if(MylistAri==0){//マイリストに登録されてない時
 			//「省略2本で区切った違うブロックの同じ問題の区切り/同じ問題かどうかチェック用」最後に付け足し
 			//保存されてるパスを取得する パスとは= タイプ(AとかBとかC)+問題番号(0,1,2,3,4,5...や100,101,102...) 例１)A/1 例２)GOODLUCK/2
-			string date = PlayerPrefs.GetString("eigoListen_OkiniData");
+			string data = PlayerPrefs.GetString("eigoListen_OkiniData");
 			//もしデータあったら足し算して戻す
-			if(date!=string.Empty && date!=null){
-				string date2=date;
+			if(data!=string.Empty && data!=null){
 				// This appends with no duplicate check. The MylistAri state from
 				// OnClickMylistCheck is what prevents a double entry.
-				date= date2+"|"+typeQ+"/"+num;
+				data= data+"|"+typeQ+"/"+num;
 			}else{//データがないとき最初の一個目を保存
-				date=typeQ+"/"+num;
+				data=typeQ+"/"+num;
 			}
-			PlayerPrefs.SetString("eigoListen_OkiniData", date);
+			PlayerPrefs.SetString("eigoListen_OkiniData", data);
 		}else if(MylistAri == 1){//マイリスト登録されてる場合（消去モード）
 			//古いデータ取得
-			string date = PlayerPrefs.GetString("eigoListen_OkiniData");
+			string data = PlayerPrefs.GetString("eigoListen_OkiniData");
 			//新しいデータ作成初期化
 			string lst="";
 			//マイリストから消したいデータパスを作る
 			string thisLst=typeQ+"/"+num;
 			//古いデータがあった時だけ消すネタ探し実行
-			if(date!=string.Empty && date!=null){//マイリストデータがない時は消すもない
-				string[] lst2 =date.Split ("|"[0]);//timeText2の一つ一つをlstに格納して行く
+			if(data!=string.Empty && data!=null){//マイリストデータがない時は消すもない
+				string[] lst2 =data.Split ("|"[0]);//timeText2の一つ一つをlstに格納して行く
 				for(int i=0;i<lst2.Length;i++){//パネル全部の数分ループ
 					// This removes every stored copy of the current "block/index" entry and keeps
 					// the order of the rest. If nothing remains, an empty string is saved.
@@ -1186,9 +1173,9 @@ public class GameController : MonoBehaviour {
 		//問題を取得
 		string lst =typeQ+"/"+num;
 		//マイリストの問題と照らし合わせチェック
-		string date = PlayerPrefs.GetString("eigoListen_OkiniData");
-		if(date!=string.Empty && date!=null){//マイリストの問題がある時
-			string[] lst2 =date.Split ("|"[0]);//dateのデータを「|」だけで区切り配列リスト化
+		string data = PlayerPrefs.GetString("eigoListen_OkiniData");
+		if(data!=string.Empty && data!=null){//マイリストの問題がある時
+			string[] lst2 =data.Split ("|"[0]);//dataのデータを「|」だけで区切り配列リスト化
 			for(int i=0;i<lst2.Length;i++){//今の問題と配列リストの数分照らし合わせる
 				// This is an exact string match, so "A1/1" does not match "A1/10".
 				if(lst2[i]==lst){//照らし合わると
@@ -1210,8 +1197,7 @@ public class GameController : MonoBehaviour {
 		string strText=string.Empty;
 		//問題タイプセット
 		tyQ=PlayerPrefs.GetString("eigoListen_typeQ");
-		string NondaTest="OKI";
-		if(tyQ!=NondaTest){//お気に入りモードじゃない時
+		if(tyQ!="OKI"){//お気に入りモードじゃない時
 			// Reading two characters throws if the stored code is shorter than two characters.
 			string tyQ1 = tyQ.Substring(0,1);
 			string tyQ2 = tyQ.Substring(1,1);
@@ -1242,7 +1228,7 @@ public class GameController : MonoBehaviour {
 			if(tyQ2=="3"){
 				strText+=".3";
 			}
-		}else if(tyQ==NondaTest){//お気に入りモードの場合
+		}else if(tyQ=="OKI"){//お気に入りモードの場合
 			// This is the last entry of TextDais, the favourites title.
 			strText=TextDais[8];
 		}
