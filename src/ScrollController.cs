@@ -79,8 +79,7 @@ public class ScrollController : MonoBehaviour
 	void Start()
 	{
 		//PlayerPrefsにイージーハードで使うtypeQを格納
-		string playerDatas = PlayerPrefs.GetString("eigoListen_typeQ");//格納したためPlayerPrefsから呼び出し
-		typeQ = playerDatas;
+		typeQ = PlayerPrefs.GetString("eigoListen_typeQ");//格納したためPlayerPrefsから呼び出し
 
 		// The panel count is the length of the category's English audio array. An unknown code
 		// leaves Qtotal at 0, and no panels are built.
@@ -146,7 +145,7 @@ public class ScrollController : MonoBehaviour
 			// loop variable i, and every button would receive Qtotal.
 			Btn1.GetComponent<Button>().onClick.AddListener(() => MyOnClick1(s));//引数でnumItemを受け取り、変数mに格納
 			// OnClickMylistCheck writes to ImageCheckObj, so it must be assigned before the check.
-			ImageCheckObj = Btn1.gameObject.transform.FindChild("ImageCheck").gameObject;//マイリストにチェック
+			ImageCheckObj = Btn1.transform.FindChild("ImageCheck").gameObject;//マイリストにチェック
 
 			OnClickMylistCheck();
 			ListCheckList.Add(ImageCheckObj);
@@ -313,10 +312,8 @@ public class ScrollController : MonoBehaviour
 			
 			if(playerDatas != string.Empty && playerDatas != null)//プレイヤーの記録が1つでも入っていたら中身を吐き出して書きたす
 			{
-				string playerOkiniDatas = playerDatas;
-				
 				// Appends the entry, e.g. "A1/0" plus B2/3 gives "A1/0|B2/3".
-				playerDatas = playerOkiniDatas + "|" + typeQ + "/" + num;
+				playerDatas = playerDatas + "|" + typeQ + "/" + num;
 			}
 			else//プレイヤーの記録に何も入ってなければタイプとナンバーを記録
 			{

@@ -83,7 +83,7 @@ public class ScrollController_S : MonoBehaviour {
 			
 			SetElist();
 			
-			fontTE.GetComponent<Text>().text = (nowEtext);
+			fontTE.GetComponent<Text>().text = nowEtext;
 			
 			
 			
@@ -108,7 +108,7 @@ public class ScrollController_S : MonoBehaviour {
 			HanteiObj11.GetComponent<Button>().onClick.AddListener(() =>  { MyOnClick1(fNum); });
 			// ImageCheckObj must be set before OnClickMylistCheck, which toggles whatever object
 			// the field holds.
-			ImageCheckObj = PanelNode.transform.FindChild("Button1").gameObject.transform.FindChild("ImageCheck").gameObject;
+			ImageCheckObj = PanelNode.transform.FindChild("Button1").FindChild("ImageCheck").gameObject;
 			// Runs after OkiHenkan, so typeQ and num already name the stored item this row shows.
 			OnClickMylistCheck();
 			// ListCheckList is indexed by row number; the click handler for row i looks up entry
