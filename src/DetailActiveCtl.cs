@@ -30,8 +30,8 @@ public class DetailActiveCtl : MonoBehaviour {
 
 		// Setup runs while myHeight is 0; if the two markers share a Y it repeats every frame.
 		if (myHeight == 0) {
-			PsRtopObj = transform.parent.gameObject.transform.parent.gameObject.transform.FindChild ("PsRtop").gameObject;
-			PsLbottomObj = transform.parent.gameObject.transform.parent.gameObject.transform.FindChild ("PsLbottom").gameObject;
+			PsRtopObj = transform.parent.parent.FindChild ("PsRtop").gameObject;
+			PsLbottomObj = transform.parent.parent.FindChild ("PsLbottom").gameObject;
 			RtopPos = PsRtopObj.transform.position;
 			LbottomPos = PsLbottomObj.transform.position;
 			myHeight = Mathf.Abs (MyRtopObj.transform.position.y - MyLbottomObj.transform.position.y);
@@ -40,7 +40,7 @@ public class DetailActiveCtl : MonoBehaviour {
 
 
 		// Upper bound is stretched by one line height so a line partly above the top still shows.
-		if (myPos.y <= RtopPos.y+myHeight/1f && myPos.y >= LbottomPos.y) {
+		if (myPos.y <= RtopPos.y+myHeight && myPos.y >= LbottomPos.y) {
 			posCheck = 0;
 		} else {
 			posCheck = 1;

@@ -26,14 +26,14 @@ public class KanryouNumCtl : MonoBehaviour {
 	public Text textH2;
 
 	/// <summary>
-	/// Order must match the textNames array built in Start, since index i pairs each key suffix
+	/// Order must match the texts array built in Start, since index i pairs each key suffix
 	/// with its Text field.
 	/// </summary>
 	private string[] Tnames = {"A1","A2","A3","B1","B2","C1","C2","C3","D1","D2","D3","E1","E2","E3","F1","F2","F3","G1","G2","G3","H1","H2"};
 
 	// Use this for initialization
 	void Start () {
-		Text[] textNames = {textA1,textA2,textA3,textB1,textB2,textC1,textC2,textC3,textD1,textD2,textD3,textE1,textE2,textE3,textF1,textF2,textF3,textG1,textG2,textG3,textH1,textH2};
+		Text[] texts = {textA1,textA2,textA3,textB1,textB2,textC1,textC2,textC3,textD1,textD2,textD3,textE1,textE2,textE3,textF1,textF2,textF3,textG1,textG2,textG3,textH1,textH2};
 
 		for(int i=0;i<Tnames.Length;i++){
 			// Each stage's count is stored under this prefix plus the stage suffix, e.g.
@@ -43,7 +43,7 @@ public class KanryouNumCtl : MonoBehaviour {
 			// A key never saved yet reads as 0, so unplayed stages show "0回".
 			int eigoListen_kanryouNum = PlayerPrefs.GetInt (dataName);
 			
-			textNames[i].text = eigoListen_kanryouNum + "回";
+			texts[i].text = eigoListen_kanryouNum + "回";
 		}
 		
 	}

@@ -56,11 +56,9 @@ public class SearchController : MonoBehaviour {
     //入力されたテキストの一致チェック
     void InputTextPickUp()
     {
-        string SName = textInput.text;
         // Both the input and each list entry are lowercased, so matching ignores case; Japanese
         // text is unaffected.
-        string filteredInput = SName.ToLower(); 
-        string Test;
+        string filteredInput = textInput.text.ToLower();
         PickUpList.Clear();
 
         string[] Alphabets = { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j"
@@ -86,17 +84,15 @@ public class SearchController : MonoBehaviour {
         
         //英語か日本語か
         if(EJnum == 1){
-            // 22 equals typeQs.Length; a new set needs a new typeQs entry and a new branch in both
-            // setter methods.
-            for (int i = 0; i < 22; i++){
+            // A new set needs a new typeQs entry and a new branch in both setter methods.
+            for (int i = 0; i < typeQs.Length; i++){
                 NowQarraySet(i);               
                 for (int j = 0, n = Qarrays.Length; j < n; j++) {
                     if(Qarrays[j].ToLower().IndexOf(filteredInput)!=-1) {
                         //入力文字が空じゃないとき
                         if((filteredInput != String.Empty) && (filteredInput != " ") && (filteredInput != ".") && (filteredInput != "?") && (filteredInput != ",") && (filteredInput != "!")) { 
                             // Example: a match at index 5 of set "B2" is stored as "B2/5".
-                            Test = typeQs[i] + "/" + j;
-                            PickUpList.Add(Test);
+                            PickUpList.Add(typeQs[i] + "/" + j);
                         }
                     }
                 }
@@ -105,13 +101,12 @@ public class SearchController : MonoBehaviour {
         // This runs after the English block, which never changes EJnum, so only one of the two
         // blocks runs.
         if(EJnum == 0){
-            for (int i = 0; i < 22; i++){
+            for (int i = 0; i < typeQs.Length; i++){
                 NowQarraySet2(i);               
                 for (int j = 0, n = Qarrays.Length; j < n; j++) {
                     if( Qarrays[j].ToLower().IndexOf(filteredInput) != -1 ) {
                         if( (filteredInput != String.Empty) && (filteredInput != " ") && (filteredInput != ".") && (filteredInput != "?") && (filteredInput != ",") && (filteredInput != "!")) { 
-                            Test = typeQs[i] + "/" + j;
-                            PickUpList.Add(Test);
+                            PickUpList.Add(typeQs[i] + "/" + j);
                         }
                     }
                 }
@@ -143,7 +138,7 @@ public class SearchController : MonoBehaviour {
             // so a new result set opens at the top.
             PanelContentobj.transform.localPosition = contentPos;
             PanelContentobj.GetComponent<ScrollController_S>().ListSetStart();
-            textNum.text = "ヒット数: " + PickUpList.Count + "";
+            textNum.text = "ヒット数: " + PickUpList.Count;
         } else {
             //ヒット数0ならば
             TextNothingObj.SetActive(true); 
