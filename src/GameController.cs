@@ -151,7 +151,7 @@ public class GameController : MonoBehaviour {
 		}
 		ButtonBeforeObj.SetActive(false);//戻るボタンは最初は非表示
 		//スクリーンオフタイム設定
-		Screen.sleepTimeout=-1;//常にスリープしない設定
+		Screen.sleepTimeout=SleepTimeout.NeverSleep;//常にスリープしない設定
 	}
 
 	/// <summary>
@@ -1240,6 +1240,6 @@ public class GameController : MonoBehaviour {
 		//メニュー画面に戻る
 		Application.LoadLevel("menu");
 		//スクリーンオフタイム設定
-		Screen.sleepTimeout=-2;//端末のスリープ設定に従う
+		Screen.sleepTimeout=SleepTimeout.SystemSetting;//端末のスリープ設定に従う
 	}
 }
