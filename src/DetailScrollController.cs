@@ -118,20 +118,14 @@ public class DetailScrollController : MonoBehaviour {
 	void GyouMatagiColorHenkan(){
 		DtList.Clear ();
 		for(int j = 0; j < ds.Length; j++){
-			int ind_B = -1;   // beforeblue
-			int ind_R = -1;   // beforered
-			int ind_C = -1;   // beforecolorend
-			int indL_B = -1;
-			int indL_R = -1;
-			int indL_C = -1;
 			// Only the first and last tag positions on a line decide its case; tags in between are
 			// ignored.
-			ind_B = ds [j].IndexOf ("<color=blue>");
-			ind_R = ds [j].IndexOf ("<color=red>");
-			ind_C = ds [j].IndexOf ("</color>");
-			indL_B = ds [j].LastIndexOf ("<color=blue>");
-			indL_R = ds [j].LastIndexOf ("<color=red>");
-			indL_C = ds [j].LastIndexOf ("</color>");
+			int ind_B = ds [j].IndexOf ("<color=blue>");   // beforeblue
+			int ind_R = ds [j].IndexOf ("<color=red>");   // beforered
+			int ind_C = ds [j].IndexOf ("</color>");   // beforecolorend
+			int indL_B = ds [j].LastIndexOf ("<color=blue>");
+			int indL_R = ds [j].LastIndexOf ("<color=red>");
+			int indL_C = ds [j].LastIndexOf ("</color>");
 
 			// z holds the first tag on the line (b, r, c, or 999 for none); y holds the last (bL,
 			// rL, cL, or 999).
